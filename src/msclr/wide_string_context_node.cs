@@ -41,6 +41,7 @@ namespace interop {
             if (disposing) {
                 if (_ip != System.IntPtr.Zero) {
                     System.Runtime.InteropServices.Marshal.FreeHGlobal(_ip);
+                    _ip = System.IntPtr.Zero;
                 }
             } else {
                 release_string();
@@ -49,8 +50,7 @@ namespace interop {
 
         public void Dispose() {
             Dispose(true);
-            // Without this call the finalizer would later run Dispose(false) and free the same
-            // block a second time.
+            // The block is already freed, so the finalizer has nothing left to do.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -15,6 +15,10 @@ namespace CodingService.Tests {
             using (new msclr.interop.wide_string_context_node(&none, null)) {
                 Assert.True(none == null);
             }
+
+            var node = new msclr.interop.wide_string_context_node(&copy, "Frage 2");
+            node.Dispose();
+            node.Dispose();
         }
     }
 }
