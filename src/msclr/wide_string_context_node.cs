@@ -18,8 +18,7 @@ namespace interop {
             // A null string gives IntPtr.Zero, so the caller receives a null pointer. Otherwise
             // the node owns the block, and the caller's pointer is valid only until the node is
             // disposed or finalized.
-            System.IntPtr t = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(_from_object);
-            _ip = t;
+            _ip = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(_from_object);
             *_to_object = (char*)_ip.ToPointer();
         }
 
